@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pegasus.HMRCXmlInterfaces;
 
 namespace Pegasus.HMRCXmlInterfaces.Example
 {
